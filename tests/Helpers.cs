@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,6 +14,12 @@ using Xunit;
 /// </summary>
 static class Helpers
 {
+    /// <summary>The specification folder that the build copies beside the program.</summary>
+    public static readonly string Specs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NCD.Specifications") + "/";
+
+    /// <summary>What a Timer's action threw; a test that drove a dialog checks it is empty.</summary>
+    public static readonly List<Exception> Failures = new List<Exception>();
+
     public static string NewFolder()
     {
         string folder = Path.Combine(Path.GetTempPath(), "ncd-" + Guid.NewGuid().ToString("N")) + "/";
@@ -42,5 +49,37 @@ static class Helpers
     {
         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         Application.DoEvents();
+    }
+
+    /// <summary>
+    /// From a Timer, runs act once on the first open form that match accepts, so a modal dialog
+    /// shown after this call can be driven. What act throws is kept in Failures and the form is
+    /// disposed, so the dialog still returns.
+    /// </summary>
+    public static void WhenOpen(Func<Form, bool> match, Action<Form> act)
+    {
+        Timer timer = new Timer();
+        timer.Interval = 50;
+        timer.Tick += delegate
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (match(form))
+                {
+                    timer.Dispose();
+                    try
+                    {
+                        act(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        Failures.Add(ex);
+                        form.Dispose();
+                    }
+                    return;
+                }
+            }
+        };
+        timer.Start();
     }
 }

@@ -656,9 +656,10 @@ namespace New_Mac_Designer.Wizard
 
                 XmlProfile.Close();
 
-                // allowclose is set before Close so FormClosing lets the close through.
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                // allowclose is set before DialogResult, which can raise FormClosing at once, so
+                // FormClosing lets the close through.
                 allowclose = 1;
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)
@@ -667,8 +668,8 @@ namespace New_Mac_Designer.Wizard
 
                 // Abort tells the caller the save failed, which is different from the user
                 // cancelling. Any partly written file is left on disk.
-                this.DialogResult = System.Windows.Forms.DialogResult.Abort;
                 allowclose = 1;
+                this.DialogResult = System.Windows.Forms.DialogResult.Abort;
                 this.Close();
             }
         }
