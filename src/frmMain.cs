@@ -455,6 +455,9 @@ namespace New_Mac_Designer
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
+            // Read before the question: the box repaints pnlNav_Reports, whose read_reports clears
+            // the selection.
+            string selected = lvReports.SelectedItems[0].Text;
             if (MessageBox.Show("Are you sure you want to erase this report?", "NCD Mac Designer - Reports", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 try
@@ -462,7 +465,7 @@ namespace New_Mac_Designer
                     foreach (string report in Directory.GetFiles(pathReports))
                     {
                         FileInfo fi = new FileInfo(report);
-                        if (fi.Extension == ".html" && fi.Name.Replace(".html", "") == lvReports.SelectedItems[0].Text)
+                        if (fi.Extension == ".html" && fi.Name.Replace(".html", "") == selected)
                         {
                             File.Delete(report);
                             read_reports();

@@ -82,4 +82,19 @@ static class Helpers
         };
         timer.Start();
     }
+
+    /// <summary>Answers the next message box with this caption by clicking the named button.</summary>
+    public static void Answer(string caption, string button)
+    {
+        WhenOpen(form => form.Text == caption, box =>
+        {
+            foreach (Control control in box.Controls)
+            {
+                if (control is Button && control.Text.Replace("&", "") == button)
+                {
+                    ((Button)control).PerformClick();
+                }
+            }
+        });
+    }
 }

@@ -4,7 +4,7 @@ using Xunit;
 public class ReportTests
 {
     // A profile in the form frmWizard.btnSave_Save_Click writes it, cut to three components.
-    const string Profile =
+    public const string Profile =
 @"<?xml version=""1.0"" encoding=""utf-8""?>
 <NewComputerDesignerFile Type=""Profile_Mac"" MacType=""MacBookPro"" Version=""1.0.0.0"">
     <Name>Studio &amp; Road</Name>
