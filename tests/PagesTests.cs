@@ -2,15 +2,11 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Helpers;
 
 /// <summary>The Designed Macs and Reports pages of the main window.</summary>
 public class PagesTests
 {
-    static T Get<T>(object owner, string field)
-    {
-        return Helpers.Get<T>(owner, field);
-    }
-
     /// <summary>Writes a profile as the wizard does, named after its Name element.</summary>
     static void WriteProfile(string root, string name, string macType)
     {

@@ -3,14 +3,10 @@ using System.Windows.Forms;
 using System.Xml;
 using New_Mac_Designer.Wizard;
 using Xunit;
+using static Helpers;
 
 public class WizardTests
 {
-    static T Get<T>(object owner, string field)
-    {
-        return Helpers.Get<T>(owner, field);
-    }
-
     /// <summary>Walks the wizard from its Welcome page to its Save page with the given model.</summary>
     static void ToSavePage(Form wizard, int model)
     {
