@@ -124,6 +124,26 @@ public class WizardTests
     }
 
     [Fact]
+    public void Wizard_TypeWithoutCustomisePageGoesOnToSave()
+    {
+        string specs = Helpers.NewFolder();
+        File.Copy(Helpers.Specs + "MacBookPro.xml", specs + "MacBook.xml");
+        using (var wizard = new frmWizard())
+        {
+            wizard.pathSpecs = specs;
+            wizard.Show();
+            Get<Button>(wizard, "btnWelcome_Next").PerformClick();
+            Get<RadioButton>(wizard, "rbType_MacBook").Checked = true;
+            Get<Button>(wizard, "btnType_Next").PerformClick();
+            Get<ComboBox>(wizard, "cbSpecs_List").SelectedIndex = 0;
+            Get<Button>(wizard, "btnSpecs_Next").PerformClick();
+
+            Assert.True(Get<Panel>(wizard, "pnlSave").Visible);
+            Get<Button>(wizard, "btnSave_Cancel").PerformClick();
+        }
+    }
+
+    [Fact]
     public void Wizard_MissingSpecificationFileGivesNoDescriptionAndNoModels()
     {
         using (var wizard = new frmWizard())

@@ -421,11 +421,14 @@ namespace New_Mac_Designer.Wizard
 
             nav_select(pnlLeft_Customise, lblLeft_Customise);
 
-            // Only MacBookPro has a customise page. For any other type, every page stays hidden
-            // after hide_panels.
+            // Only MacBookPro has a customise page. Any other type goes on to the save page.
             if (typeMac == "MacBookPro")
             {
                 show_panel(pnlCustomise_MacBookPro);
+            }
+            else
+            {
+                btnCustomise_Next_Click(sender, e);
             }
         }
 
