@@ -330,18 +330,20 @@ namespace New_Mac_Designer
                     {
                         try
                         {
-                            XmlReader xmlr = XmlReader.Create(profile);
-                            ListViewItem lvi = new ListViewItem();
+                            using (XmlReader xmlr = XmlReader.Create(profile))
+                            {
+                                ListViewItem lvi = new ListViewItem();
 
-                            // Index 0 of imgMacs is the Mac image. Reports use index 1.
-                            lvi.ImageIndex = 0;
+                                // Index 0 of imgMacs is the Mac image. Reports use index 1.
+                                lvi.ImageIndex = 0;
 
-                            xmlr.ReadToFollowing("Name");
-                            lvi.Text = xmlr.ReadElementContentAsString();
+                                xmlr.ReadToFollowing("Name");
+                                lvi.Text = xmlr.ReadElementContentAsString();
                             
-                            lvDesigned_DesignedMacs.Items.Add(lvi);
+                                lvDesigned_DesignedMacs.Items.Add(lvi);
                             
-                            xmlr.Close();
+                                xmlr.Close();
+                            }
                         }
                         catch
                         {
@@ -482,8 +484,8 @@ namespace New_Mac_Designer
         /// <summary>
         /// The profile type is taken from the MacType attribute on the root element. Only
         /// MacBookPro profiles produce a report; other types are silently skipped. The report file
-        /// is named after the profile file, while the title is built from the Name element. The
-        /// generator's result is not checked here.
+        /// is named after the profile file, while the title is built from the Name element. Any
+        /// result of the generator other than "Done" is shown as the error text.
         /// </summary>
         private void generateAReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -496,15 +498,21 @@ namespace New_Mac_Designer
                     {
                         try
                         {
-                            XmlReader xmlr = XmlReader.Create(profile);
-                            xmlr.ReadToFollowing("NewComputerDesignerFile");
-                            if (xmlr.GetAttribute("MacType") == "MacBookPro")
+                            using (XmlReader xmlr = XmlReader.Create(profile))
                             {
-                                xmlr.ReadToFollowing("Name");
-                                string profile_name = xmlr.ReadElementContentAsString();
-                                dllReport.MacBookPro_ReportGenerator(profile, pathReports + fi.Name.Replace(".xml", "") + ".html", profile_name + " - Report");
+                                xmlr.ReadToFollowing("NewComputerDesignerFile");
+                                if (xmlr.GetAttribute("MacType") == "MacBookPro")
+                                {
+                                    xmlr.ReadToFollowing("Name");
+                                    string profile_name = xmlr.ReadElementContentAsString();
+                                    string report = dllReport.MacBookPro_ReportGenerator(profile, pathReports + fi.Name.Replace(".xml", "") + ".html", profile_name + " - Report");
+                                    if (report != "Done")
+                                    {
+                                        MessageBox.Show(report, "Report Error");
+                                    }
+                                }
+                                xmlr.Close();
                             }
-                            xmlr.Close();
                         }
                         catch
                         {

@@ -329,8 +329,9 @@ namespace New_Mac_Designer.Wizard
                     // disabled.
                     btnSpecs_Next.Enabled = true;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
 
                 // The customise lists are reloaded after every model change, even when the spec
@@ -403,13 +404,14 @@ namespace New_Mac_Designer.Wizard
                 {
                     reader.ReadToFollowing("Item_" + count.ToString());
                     cbCustomise_MBP_ExDisplay.Items.Add(reader.ReadElementContentAsString());
-                    cbCustomise_MBP_ExDisplay.SelectedIndex = 0;
                 }
+                cbCustomise_MBP_ExDisplay.SelectedIndex = 0;
 
                 reader.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -493,6 +495,7 @@ namespace New_Mac_Designer.Wizard
 
         private void btnSave_Save_Click(object sender, EventArgs e)
         {
+            XmlWriter XmlProfile = null;
             try
             {
                 XmlWriterSettings xmlSettings = new XmlWriterSettings();
@@ -509,7 +512,7 @@ namespace New_Mac_Designer.Wizard
                 // report.
                 reportName = remove_symbols(tbSave_ReportName.Text);
 
-                XmlWriter XmlProfile = XmlWriter.Create(profileXml, xmlSettings);
+                XmlProfile = XmlWriter.Create(profileXml, xmlSettings);
 
                 XmlProfile.WriteStartElement("NewComputerDesignerFile");
                 XmlProfile.WriteAttributeString("Type", "Profile_Mac");
@@ -667,6 +670,11 @@ namespace New_Mac_Designer.Wizard
             }
             catch (Exception ex)
             {
+                // The writer is closed so the file is not held open.
+                if (XmlProfile != null)
+                {
+                    XmlProfile.Close();
+                }
                 MessageBox.Show(ex.Message);
 
                 // Abort tells the caller the save failed, which is different from the user
