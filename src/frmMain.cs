@@ -66,7 +66,7 @@ namespace New_Mac_Designer
             // null is fine.
             lblNavigation_Welcome_Click(this, null);
             lblWelcome_PType.Text = "Alpha Build";
-            lblWelcome_PVersion.Text = Application.ProductVersion.ToString();
+            lblWelcome_PVersion.Text = Application.ProductVersion;
 
             // If the credits package is missing or unreadable, a built-in credits line is shown
             // instead.

@@ -517,7 +517,7 @@ namespace New_Mac_Designer.Wizard
                 XmlProfile.WriteStartElement("NewComputerDesignerFile");
                 XmlProfile.WriteAttributeString("Type", "Profile_Mac");
                 XmlProfile.WriteAttributeString("MacType", typeMac);
-                XmlProfile.WriteAttributeString("Version", Application.ProductVersion.ToString());
+                XmlProfile.WriteAttributeString("Version", Application.ProductVersion);
 
                 XmlProfile.WriteElementString("Name", tbSave_ProfileName.Text);
 
