@@ -77,7 +77,7 @@ namespace New_Mac_Designer.Wizard
         private System.Windows.Forms.Button btnSave_Cancel;
         private System.Windows.Forms.Button btnSave_Back;
         private System.Windows.Forms.Button btnSave_Save;
-        private System.Windows.Forms.Label tbSave_Title;
+        private System.Windows.Forms.Label lblSave_Title;
         private System.Windows.Forms.Label lblSave_ProfileName;
         private System.Windows.Forms.TextBox tbSave_ProfileName;
         private System.Windows.Forms.Label lblSave_ReportName;
@@ -126,7 +126,7 @@ namespace New_Mac_Designer.Wizard
             this.lblSave_ProfileName = new System.Windows.Forms.Label();
             this.tbSave_ReportName = new System.Windows.Forms.TextBox();
             this.tbSave_ProfileName = new System.Windows.Forms.TextBox();
-            this.tbSave_Title = new System.Windows.Forms.Label();
+            this.lblSave_Title = new System.Windows.Forms.Label();
             this.btnSave_Cancel = new System.Windows.Forms.Button();
             this.btnSave_Back = new System.Windows.Forms.Button();
             this.btnSave_Save = new System.Windows.Forms.Button();
@@ -336,7 +336,7 @@ namespace New_Mac_Designer.Wizard
             this.pnlSave.Controls.Add(this.lblSave_ProfileName);
             this.pnlSave.Controls.Add(this.tbSave_ReportName);
             this.pnlSave.Controls.Add(this.tbSave_ProfileName);
-            this.pnlSave.Controls.Add(this.tbSave_Title);
+            this.pnlSave.Controls.Add(this.lblSave_Title);
             this.pnlSave.Controls.Add(this.btnSave_Cancel);
             this.pnlSave.Controls.Add(this.btnSave_Back);
             this.pnlSave.Controls.Add(this.btnSave_Save);
@@ -395,14 +395,14 @@ namespace New_Mac_Designer.Wizard
             this.tbSave_ProfileName.TabIndex = 18;
             this.tbSave_ProfileName.TextChanged += new System.EventHandler(this.tbSave_ProfileName_TextChanged);
             // 
-            // tbSave_Title
+            // lblSave_Title
             // 
-            this.tbSave_Title.AutoSize = true;
-            this.tbSave_Title.Location = new System.Drawing.Point(17, 9);
-            this.tbSave_Title.Name = "tbSave_Title";
-            this.tbSave_Title.Size = new System.Drawing.Size(82, 13);
-            this.tbSave_Title.TabIndex = 17;
-            this.tbSave_Title.Text = "Save your Mac.";
+            this.lblSave_Title.AutoSize = true;
+            this.lblSave_Title.Location = new System.Drawing.Point(17, 9);
+            this.lblSave_Title.Name = "lblSave_Title";
+            this.lblSave_Title.Size = new System.Drawing.Size(82, 13);
+            this.lblSave_Title.TabIndex = 17;
+            this.lblSave_Title.Text = "Save your Mac.";
             // 
             // btnSave_Cancel
             // 

@@ -167,7 +167,7 @@ namespace New_Mac_Designer.Wizard
             if (rbType_MacBook.Checked)
             {
                 btnType_Next.Enabled = true;
-                load_decscription("MacBook");
+                load_description("MacBook");
                 load_specs("MacBook");
             }
         }
@@ -177,7 +177,7 @@ namespace New_Mac_Designer.Wizard
             if (rbType_MacBookPro.Checked)
             {
                 btnType_Next.Enabled = true;
-                load_decscription("MacBookPro");
+                load_description("MacBookPro");
                 load_specs("MacBookPro");
             }
         }
@@ -187,7 +187,7 @@ namespace New_Mac_Designer.Wizard
             if (rbType_MacMini.Checked)
             {
                 btnType_Next.Enabled = true;
-                load_decscription("MacMini");
+                load_description("MacMini");
                 load_specs("MacMini");
             }
         }
@@ -197,7 +197,7 @@ namespace New_Mac_Designer.Wizard
             if (rbType_iMac.Checked)
             {
                 btnType_Next.Enabled = true;
-                load_decscription("iMac");
+                load_description("iMac");
                 load_specs("iMac");
             }
         }
@@ -207,12 +207,12 @@ namespace New_Mac_Designer.Wizard
             if (rbType_MacPro.Checked)
             {
                 btnType_Next.Enabled = true;
-                load_decscription("MacPro");
+                load_description("MacPro");
                 load_specs("MacPro");
             }
         }
 
-        private void load_decscription(string MacType)
+        private void load_description(string MacType)
         {
             typeMac = MacType;
 
